@@ -100,7 +100,7 @@ public class DragonJefe : MonoBehaviour
             reiniciarNiveles.pasarNivel("Boss");
         }
         estaMuerto = true;
-        CancelInvoke("lanzarBolaFuego");
+        CancelInvoke("StartAttack");
         animator.SetTrigger("BossMuerto");
     }
 
