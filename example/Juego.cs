@@ -9,15 +9,6 @@ using UnityEngine.SceneManagement;
 public static class Juego
 {
     /// <summary>
-    /// Fills the build settings and starts in that scene, as the editor's Play does.
-    /// </summary>
-    public static void Empezar(string escena)
-    {
-        Escenas.Registrar();
-        Host.Begin(escena);
-    }
-
-    /// <summary>
     /// Holds these keys, and no others, for that many seconds of frames.
     /// </summary>
     public static void Mantener(float segundos, params KeyCode[] teclas)

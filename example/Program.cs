@@ -6,7 +6,7 @@ using UnityEngine;
 
 Escenas.Registrar();
 int primero = args.Length > 0 && Host.BuildSettings.ContainsKey(args[0]) ? 1 : 0;
-Juego.Empezar(primero == 1 ? args[0] : "Menu");
+Host.Begin(primero == 1 ? args[0] : "Menu");
 for (int i = primero; i < args.Length; i++)
 {
     string error = Juego.Paso(args[i]);

@@ -25,7 +25,7 @@ public class JefesTests
     [Fact]
     public void DragonBebeFiresAfterThreeSecondsAndEverySixAfter()
     {
-        Juego.Empezar("SampleScene");
+        Empezar("SampleScene");
 
         HastaElSegundo(2.9f);
         Assert.Equal(0, BolasEnVuelo);
@@ -42,7 +42,7 @@ public class JefesTests
     [InlineData("Nivel2", 1.5f, 1f, "Nivel3")]
     public void BeatingABossShowsGanasteStopsTheTimerAndLoadsTheNextLevelFiveSecondsLater(string escena, float caminar, float esperar, string siguiente)
     {
-        Juego.Empezar(escena);
+        Empezar(escena);
         Nivel nivel = Escenas.Actual;
 
         Vencer(caminar, esperar);
@@ -59,7 +59,7 @@ public class JefesTests
     [Fact]
     public void InNivel2AladinAndThePlatformsGoBetweenTheirPoints()
     {
-        Juego.Empezar("Nivel2");
+        Empezar("Nivel2");
         MovimientoNivel2 jugador = (MovimientoNivel2)Escenas.Actual.Jugador;
         Transform aladin = Escenas.Actual.Jefe.transform;
         float arriba = float.MinValue, abajo = float.MaxValue, derecha = float.MinValue, izquierda = float.MaxValue;
@@ -91,7 +91,7 @@ public class JefesTests
     [Fact]
     public void DragonJefePatrolsAndStopsToAttackEveryEightSecondsWithAFireballOfTwo()
     {
-        Juego.Empezar("Nivel3");
+        Empezar("Nivel3");
         Transform jefe = Escenas.Actual.Jefe.transform;
 
         // The player goes behind the boss, out of the fireballs' way.
@@ -123,7 +123,7 @@ public class JefesTests
     [Fact]
     public void BeatingDragonJefeEmptiesTheSliderWinsTheGameAndLoadsNothing()
     {
-        Juego.Empezar("Nivel3");
+        Empezar("Nivel3");
         Nivel nivel = Escenas.Actual;
 
         Juego.Mantener(1.5f, KeyCode.D);
@@ -149,7 +149,7 @@ public class JefesTests
     [Fact]
     public void PasarNivelIgnoresOtherNamesAndLevelsWithoutThatPlayer()
     {
-        Juego.Empezar("Nivel3");
+        Empezar("Nivel3");
         Juego.Mantener(0.02f);
         ReiniciarNiveles reiniciar = Object.FindObjectOfType<ReiniciarNiveles>();
 

@@ -13,7 +13,7 @@ public class JugadorTests
     [Fact]
     public void TheMenuButtonLoadsSampleScene()
     {
-        Juego.Empezar("Menu");
+        Empezar("Menu");
 
         Assert.Null(Juego.Paso("iniciar"));
 
@@ -23,7 +23,7 @@ public class JugadorTests
     [Fact]
     public void AAndDMoveAndTurnThePlayerAndAWinsWhenBothAreHeld()
     {
-        Juego.Empezar("SampleScene");
+        Empezar("SampleScene");
         Transform jugador = Escenas.Actual.Jugador.transform;
 
         Juego.Mantener(0.5f, KeyCode.D);
@@ -44,7 +44,7 @@ public class JugadorTests
     [Fact]
     public void WJumpsFromTheGroundWithClip0AndNotAgainInTheAir()
     {
-        Juego.Empezar("SampleScene");
+        Empezar("SampleScene");
         Juego.Mantener(0.1f);
         Rigidbody2D cuerpo = Escenas.Actual.Jugador.GetComponent<Rigidbody2D>();
 
@@ -59,7 +59,7 @@ public class JugadorTests
     [Fact]
     public void SpaceHitsTheEnemyInReachWithClip1OnceForEachAttackClip()
     {
-        Juego.Empezar("SampleScene");
+        Empezar("SampleScene");
         DragonBebe dragon = Escenas.Actual.Jefe.GetComponent<DragonBebe>();
 
         Juego.Mantener(0.1f, KeyCode.Space);
@@ -88,7 +88,7 @@ public class JugadorTests
     [Fact]
     public void StartLaysOutTheHeartsAndALostLifeRemovesTheRightmost()
     {
-        Juego.Empezar("SampleScene");
+        Empezar("SampleScene");
         Juego.Mantener(0.02f);
         Transform canvas = Escenas.Actual.Canvas.transform;
         Assert.Equal(5, canvas.childCount);
@@ -107,7 +107,7 @@ public class JugadorTests
     [Fact]
     public void TheCountdownShowsMinutesAndSecondsAndAtZeroCostsOneLifeAndStops()
     {
-        Juego.Empezar("SampleScene");
+        Empezar("SampleScene");
         Movimiento jugador = (Movimiento)Escenas.Actual.Jugador;
         Text texto = Escenas.Actual.TextoTiempo;
 
@@ -130,7 +130,7 @@ public class JugadorTests
     [Fact]
     public void FallingBelowMinus5CostsALifeAndPutsThePlayerOnTheCheckpoint()
     {
-        Juego.Empezar("SampleScene");
+        Empezar("SampleScene");
         Transform jugador = Escenas.Actual.Jugador.transform;
 
         Host.Hold(KeyCode.A);
@@ -145,7 +145,7 @@ public class JugadorTests
     [Fact]
     public void AFireballThatHitsCostsALifeAndGoesAndOneThatMissesGoesAfterItsLifetime()
     {
-        Juego.Empezar("SampleScene");
+        Empezar("SampleScene");
 
         // The first fireball, fired at 3 s, is jumped over.
         HastaElSegundo(5.28f);
@@ -168,7 +168,7 @@ public class JugadorTests
     [Fact]
     public void WithNoLivesLeftTheGameIsLostAndSampleSceneLoadsFiveSecondsLater()
     {
-        Juego.Empezar("Nivel2");
+        Empezar("Nivel2");
         Nivel nivel = Escenas.Actual;
 
         Host.Hold(KeyCode.A);

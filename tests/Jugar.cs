@@ -11,6 +11,15 @@ using Xunit;
 /// </summary>
 static class Jugar
 {
+    /// <summary>
+    /// Fills the build settings and starts in that scene, as the editor's Play does.
+    /// </summary>
+    public static void Empezar(string escena)
+    {
+        Escenas.Registrar();
+        Host.Begin(escena);
+    }
+
     public static int Vidas => (int)Escenas.Actual.Campo("CantVidas");
 
     public static int BolasEnVuelo => GameObject.FindGameObjectsWithTag("BolaFuego").Length;
