@@ -97,23 +97,7 @@ namespace UnityEngine
 
         public static Collider2D[] OverlapCircleAll(Vector2 point, float radius, int layerMask = DefaultRaycastLayers)
         {
-            return Colliders().FindAll(collider => (layerMask & (1 << collider.gameObject.layer)) != 0 && collider.OverlapsCircle(point, radius)).ToArray();
-        }
-
-        static List<Collider2D> Colliders()
-        {
-            List<Collider2D> found = new List<Collider2D>();
-            foreach (GameObject gameObject in Host.scene)
-            {
-                foreach (Component component in gameObject.components)
-                {
-                    if (component is Collider2D collider && !collider.destroyed)
-                    {
-                        found.Add(collider);
-                    }
-                }
-            }
-            return found;
+            return Host.Components<Collider2D>().FindAll(collider => (layerMask & (1 << collider.gameObject.layer)) != 0 && collider.OverlapsCircle(point, radius)).ToArray();
         }
 
         /// <summary>
@@ -123,15 +107,11 @@ namespace UnityEngine
         /// </summary>
         internal static void Simulate(float step)
         {
-            List<Collider2D> solids = Colliders().FindAll(collider => !collider.isTrigger);
+            List<Collider2D> solids = Host.Components<Collider2D>().FindAll(collider => !collider.isTrigger);
             HashSet<(Collider2D, Collider2D)> touching = new HashSet<(Collider2D, Collider2D)>();
-            foreach (GameObject gameObject in Host.scene.ToArray())
+            foreach (Rigidbody2D body in Host.Components<Rigidbody2D>())
             {
-                Rigidbody2D body = gameObject.GetComponent<Rigidbody2D>();
-                if (body is null)
-                {
-                    continue;
-                }
+                GameObject gameObject = body.gameObject;
                 body.velocity += gravity * body.gravityScale * step;
                 body.transform.position += (Vector3)(body.velocity * step);
                 Collider2D own = solids.Find(collider => ReferenceEquals(collider.gameObject, gameObject));
