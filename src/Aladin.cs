@@ -61,13 +61,13 @@ public class Aladin : MonoBehaviour
     }
 
     /// <summary>
-    /// Each hit subtracts from vida; hits after death still land and rerun the death steps.
+    /// Each hit subtracts from vida; hits after death still land but do not rerun the death steps.
     /// </summary>
     public void tomarDano(float dano)
     {
         vida -= dano;
 
-        if (vida <= 0)
+        if (vida <= 0 && !estaMuerto)
         {
             Muerte();
 

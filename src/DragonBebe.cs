@@ -20,12 +20,12 @@ public class DragonBebe : MonoBehaviour
     }
 
     /// <summary>
-    /// Hits keep subtracting after death, so the death steps can run more than once.
+    /// Hits keep subtracting after death, but the death steps run only once.
     /// </summary>
     public void tomarDano(float dano) {
         vida -= dano;
 
-        if (vida <= 0) {
+        if (vida <= 0 && !estaMuerto) {
             Muerte();
 
             // Stops the player's countdown once the boss is defeated.

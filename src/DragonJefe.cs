@@ -51,8 +51,8 @@ public class DragonJefe : MonoBehaviour
             return;
         }
 
-        // Patrol freezes during an attack, but startTime keeps running, so the boss jumps ahead
-        // along its path when the attack ends.
+        // Patrol freezes during an attack, and startTime moves on with the clock, so the boss
+        // goes on along its path from where it stopped when the attack ends.
         if (!attackInProgress)
         {
             animator.SetBool("DragonCaminando", true);
@@ -65,6 +65,10 @@ public class DragonJefe : MonoBehaviour
                 MoveDragon(pointB.position, pointA.position);
             }
         }
+        else
+        {
+            startTime += Time.deltaTime;
+        }
     }
 
     public void tomarDano(float dano)
@@ -74,7 +78,7 @@ public class DragonJefe : MonoBehaviour
         // vida.
         vidaSlider.value = vida;
 
-        if (vida <= 0)
+        if (vida <= 0 && !estaMuerto)
         {
             Muerte();
 
@@ -134,6 +138,12 @@ public class DragonJefe : MonoBehaviour
         animator.SetBool("DragonCaminando", false);
         animator.SetBool("DragonAtacando", true);
         yield return new WaitForSeconds(1f);
+
+        // A boss beaten during the windup throws nothing.
+        if (estaMuerto)
+        {
+            yield break;
+        }
 
         GameObject BolaFuegoObj = Instantiate(BolaFuego, BolaFuegoInicio.position, Quaternion.identity);
 

@@ -221,6 +221,13 @@ public class Movimiento : MonoBehaviour
 
     public void restarVida()
     {
+        // With no lives left there is no heart to remove, so a second loss in the same frame does
+        // nothing.
+        if (CantVidas <= 0)
+        {
+            return;
+        }
+
         // With two leading children, the last heart sits at index CantVidas+1, so this removes the
         // rightmost heart.
         Destroy(CanvasCorazones.transform.GetChild(CantVidas+1).gameObject);
@@ -245,7 +252,7 @@ public class Movimiento : MonoBehaviour
         ataqueEnCurso = true;
         miAnimacion.SetBool("Ataque3", true);
 
-        if (sonidosDeAtaque.Count > 0 && audioSource != null)
+        if (sonidosDeAtaque.Count > 1 && audioSource != null)
         {
             audioSource.clip = sonidosDeAtaque[1];
             audioSource.Play();

@@ -207,6 +207,13 @@ public class MovimientoDragon : MonoBehaviour
 
     public void restarVida()
     {
+        // With no lives left there is no heart to remove, so a second loss in the same frame does
+        // nothing.
+        if (CantVidas <= 0)
+        {
+            return;
+        }
+
         // The rightmost heart sits at CantVidas+1 because two children come before the hearts.
         Destroy(CanvasCorazones.transform.GetChild(CantVidas + 1).gameObject);
 
@@ -229,7 +236,7 @@ public class MovimientoDragon : MonoBehaviour
         ataqueEnCurso = true;
         miAnimacion.SetBool("Ataque3", true);
 
-        if (sonidosDeAtaque.Count > 0 && audioSource != null)
+        if (sonidosDeAtaque.Count > 1 && audioSource != null)
         {
             audioSource.clip = sonidosDeAtaque[1];
             audioSource.Play();

@@ -231,6 +231,13 @@ public class MovimientoNivel2 : MonoBehaviour
 
     public void restarVida()
     {
+        // With no lives left there is no heart to remove, so a second loss in the same frame does
+        // nothing.
+        if (CantVidas <= 0)
+        {
+            return;
+        }
+
         // Removes the rightmost heart, at index CantVidas+1 after the two leading children.
         Destroy(CanvasCorazones.transform.GetChild(CantVidas + 1).gameObject);
 
@@ -280,7 +287,7 @@ public class MovimientoNivel2 : MonoBehaviour
         ataqueEnCurso = true;
         miAnimacion.SetBool("Ataque3", true);
 
-        if (sonidosDeAtaque.Count > 0 && audioSource != null)
+        if (sonidosDeAtaque.Count > 1 && audioSource != null)
         {
             audioSource.clip = sonidosDeAtaque[1];
             audioSource.Play();

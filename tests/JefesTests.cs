@@ -111,7 +111,8 @@ public class JefesTests
         Assert.Equal(parado, jefe.position.x);
         HastaElSegundo(6.1f);
         Assert.Equal(0, BolasEnVuelo);
-        Assert.NotEqual(parado, jefe.position.x);
+        // It walks on from where it stopped.
+        Assert.InRange(jefe.position.x, parado - 0.1f, parado - 0.01f);
 
         HastaElSegundo(11.1f);
         parado = jefe.position.x;
@@ -138,10 +139,10 @@ public class JefesTests
         Assert.Equal(0f, nivel.Slider.value);
         Assert.Equal("¡Has vencido al jefe final!", nivel.TextoPerder.text);
 
-        // The attack already under way still fires at 4 s and hits; none starts after the boss
+        // The attack already under way at 3.6 s throws nothing, and none starts after the boss
         // is beaten.
         HastaElSegundo(20.5f);
-        Assert.Equal(2, Vidas);
+        Assert.Equal(3, Vidas);
         Assert.Equal(0, BolasEnVuelo);
         Assert.Equal("Nivel3", SceneManager.GetActiveScene().name);
     }
